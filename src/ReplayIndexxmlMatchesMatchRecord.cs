@@ -235,9 +235,9 @@ namespace NuffleStats {
         
         private string homeInflictedPushOutsField;
         
-        private ReplayIndexxmlMatchesMatchRecordShardedIdTeamListingAway[] shardedIdTeamListingAwayField;
+        private Id[] shardedIdTeamListingAwayField;
         
-        private ReplayIndexxmlMatchesMatchRecordShardedIdTeamListingHome[] shardedIdTeamListingHomeField;
+        private Id[] shardedIdTeamListingHomeField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -1473,7 +1473,7 @@ namespace NuffleStats {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ShardedIdTeamListingAway", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ReplayIndexxmlMatchesMatchRecordShardedIdTeamListingAway[] ShardedIdTeamListingAway {
+        public Id[] ShardedIdTeamListingAway {
             get {
                 return this.shardedIdTeamListingAwayField;
             }
@@ -1484,7 +1484,7 @@ namespace NuffleStats {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ShardedIdTeamListingHome", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ReplayIndexxmlMatchesMatchRecordShardedIdTeamListingHome[] ShardedIdTeamListingHome {
+        public Id[] ShardedIdTeamListingHome {
             get {
                 return this.shardedIdTeamListingHomeField;
             }

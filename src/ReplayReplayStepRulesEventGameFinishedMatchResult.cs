@@ -20,7 +20,7 @@ namespace NuffleStats
         
         private ReplayReplayStepRulesEventGameFinishedMatchResultCoachResultsCoachResult[] coachResultsField;
 
-        private ReplayReplayStepRulesEventGameFinishedMatchResultRow[] rowField;
+        private ReplayIndexxmlMatchesMatchRecord[] rowField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -81,7 +81,7 @@ namespace NuffleStats
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Row", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ReplayReplayStepRulesEventGameFinishedMatchResultRow[] Row
+        public ReplayIndexxmlMatchesMatchRecord[] Row
         {
             get
             {

@@ -72,6 +72,20 @@ namespace NuffleStats
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AssistantCoaches
+        {
+            get
+            {
+                return this.assistantCoachesField;
+            }
+            set
+            {
+                this.assistantCoachesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string LobbyId
         {
             get
